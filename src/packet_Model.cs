@@ -781,4 +781,19 @@ namespace packet
             get { return x; }
         }
     }    
+    
+    /// <summary>
+    /// The slot of a battle force. None is the zero value that an unset slotID is written as;
+    /// Slot1 to Slot5 are the positions of a battle force.
+    /// </summary>
+    [ProtoContract(Name = @"GateSlot")]
+    public enum GateSlot
+    {
+        None = 0,
+        Slot1 = 1,
+        Slot2 = 2,
+        Slot3 = 3,
+        Slot4 = 4,
+        Slot5 = 5
+    }
 }
