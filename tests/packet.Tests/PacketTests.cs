@@ -77,10 +77,8 @@ namespace packet.Tests
             byte[] unknown = { 0xA0, 0x06, 0x2A, 0xAA, 0x06, 0x02, 0x68, 0x69 };
             foreach (var message in messages)
             {
-                var known = new MemoryStream();
-                Serializer.NonGeneric.Serialize(known, message);
                 var sent = new MemoryStream();
-                sent.Write(known.ToArray());
+                Serializer.NonGeneric.Serialize(sent, message);
                 sent.Write(unknown);
                 sent.Position = 0;
                 var read = Serializer.NonGeneric.Deserialize(message.GetType(), sent);
